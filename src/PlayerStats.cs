@@ -1,0 +1,3 @@
+public class PlayerStats {
+	public int coinCount;
+}
