@@ -5,5 +5,6 @@ public class Example {
 	public static void Main(){
 		new UIGetCoinsDia { FreeCoinDialogue = new GameObject ("FreeCoinDialogue") }.OnFreeCoinGetButtonClicked ();
 		System.Console.WriteLine ("Coins: " + GameProfile.SharedInstance.Player.coinCount);
+		new UINoConnectionDia { NoConnDia = new GameObject ("NoConnDia"), ingameVC = new UIInGameViewControllerOz { PostGameDia = new GameObject ("PostGameDia") } }.OkButtonClicked ();
 	}
 }

@@ -15,7 +15,7 @@ public class UINoConnectionDia : MonoBehaviour {
 	void Update () {
 		
 	}
-	private void OkButtonClicked(){
+	public void OkButtonClicked(){
 
 		// Hide the dialog before resuming the game-over flow.
 		NoConnDia.SetActive (false);
